@@ -64,7 +64,7 @@ namespace RALVONO.Hooks.Example
          }
 
          checkIn.Result = files.Select(f => new CheckInResultModel(f)).ToList();
-         hook.OnCmd(vaultName, HooksEventType.OnPreCheckin + 1, checkIn);
+         hook.OnCmd(vaultName, HooksEventType.OnPostCheckin, checkIn);
          return 0;
       }
    }
